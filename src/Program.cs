@@ -14,6 +14,12 @@ namespace DorveFen
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Form1 form = new Form1();
+            // Under Mono, a control whose window is made while hidden never paints when it is
+            // shown later, and the link dot (panel1) is hidden in the designer. It is made shown
+            // and hidden again once the window is up; IndicatorThrFunc blinks it from then on.
+            Control linkDot = form.Controls["panel1"];
+            linkDot.Visible = true;
+            form.Shown += (s, e) => linkDot.Visible = false;
             // Form1's two worker threads are endless foreground loops that Invoke on the form, so
             // closing the window ends the process here, before they can touch the closed form.
             form.FormClosed += (s, e) => Environment.Exit(0);

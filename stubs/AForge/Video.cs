@@ -59,7 +59,7 @@ namespace AForge.Video
                 {
                     using (WebResponse response = WebRequest.Create(source).GetResponse())
                     {
-                        ReadFrames(response.GetResponseStream());
+                        ReadFrames(new BufferedStream(response.GetResponseStream()));
                     }
                 }
                 catch (Exception)

@@ -44,28 +44,36 @@ namespace Robot
                 while (true)
                 {
                     TcpClient client = listener.AcceptTcpClient();
-                    new Thread(() =>
+                    Run(() =>
                     {
-                        try
-                        {
-                            using (client) serve(client.GetStream());
-                        }
-                        catch (IOException)
-                        {
-                            // The program went away.
-                        }
-                    }).Start();
+                        using (client) serve(client.GetStream());
+                    });
                 }
             }).Start();
+        }
+
+        // Runs a connection's work on its own thread, until the program goes away.
+        static void Run(ThreadStart work)
+        {
+            Thread t = new Thread(() =>
+            {
+                try
+                {
+                    work();
+                }
+                catch (Exception e) when (e is IOException || e is ObjectDisposedException)
+                {
+                }
+            });
+            t.IsBackground = true;
+            t.Start();
         }
 
         #region /* Gateway */
 
         static void ServeGateway(NetworkStream stream)
         {
-            Thread status = new Thread(() => SendStatus(stream));
-            status.IsBackground = true;
-            status.Start();
+            Run(() => SendStatus(stream));
 
             List<byte> buf = new List<byte>();
             List<byte> firmware = new List<byte>();
