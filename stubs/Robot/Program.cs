@@ -100,6 +100,8 @@ namespace Robot
                             break;
                         case 0x11:
                             firmware.AddRange(msg.data);
+                            // A node takes a while to write each chunk to its flash.
+                            Thread.Sleep(10);
                             Send(stream, new YJ_SyvelixMsg(msg.node, 0x81, msg.cmd, 0));
                             break;
                         case 0x12:
