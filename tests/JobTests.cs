@@ -18,13 +18,7 @@ namespace DorveFen.Tests
         public JobTests(Station station)
         {
             st = station;
-            st.Robot.Clear();
-            st.Robot.FirmwareResult = 0;
-            st.Robot.Status[1] = new short[] { 1, 40, 25 };
-            st.Robot.Status[2] = new short[] { 1, 40, 25, 0, 7, 12000 };
-            st.Robot.Status[3] = new short[] { 1, 40, 25, 7, 7, 7, 7 };
-            st.Robot.Status[4] = new short[] { 1, 25, 0, 0, 1000, 0, 0, 0 };
-            st.Robot.Status[5] = new short[] { 1, 2 };
+            st.Reset();
         }
 
         // The command frame the robot receives after a handler: CtrlMeasure, then the diving state.

@@ -17,9 +17,7 @@ namespace DorveFen.Tests
         public RuleTests(Station station)
         {
             st = station;
-            st.Robot.Clear();
-            st.Robot.FirmwareResult = 0;
-            for (byte node = 1; node <= 5; node++) st.Robot.Status[node] = new short[] { 1, 0, 0, 0, 0, 0, 0, 0 };
+            st.Reset();
         }
 
         [Fact]
@@ -58,8 +56,8 @@ namespace DorveFen.Tests
             Assert.False(Station.Until(() => dot.Visible, 3500));
             st.Raise("button_Reboot_Click");
 
+            st.Reset();
             st.Robot.Start();
-            for (byte node = 1; node <= 5; node++) st.Robot.Status[node] = new short[] { 1, 0, 0, 0, 0, 0, 0, 0 };
             Assert.True(Station.Until(() => st.App.IsConnection, 5000));
             Assert.True(Station.Until(() => tail.ForeColor == Color.Lime));
             Assert.Null(st.Robot.Next(0x05, 500));

@@ -41,6 +41,18 @@ namespace DorveFen.Tests
             shown.Wait(20000);
         }
 
+        /// <summary>Every node reports status 1 with the given readings; nothing is left received.</summary>
+        public void Reset()
+        {
+            Robot.Clear();
+            Robot.FirmwareResult = 0;
+            Robot.Status[1] = new short[] { 1, 40, 25 };
+            Robot.Status[2] = new short[] { 1, 40, 25, 0, 7, 12000 };
+            Robot.Status[3] = new short[] { 1, 40, 25, 7, 7, 7, 7 };
+            Robot.Status[4] = new short[] { 1, 25, 0, 0, 1000, 0, 0, 0 };
+            Robot.Status[5] = new short[] { 1, 2 };
+        }
+
         public SYVELIX_AppLayer App { get { return Field<SYVELIX_AppLayer>("app"); } }
 
         public T Field<T>(string name)
@@ -219,18 +231,10 @@ namespace DorveFen.Tests
 
         private void Read(NetworkStream s)
         {
-            System.Collections.Generic.List<byte> buf = new System.Collections.Generic.List<byte>();
-            byte[] rx = new byte[1024];
-            int n;
-            while ((n = s.Read(rx, 0, rx.Length)) > 0)
+            foreach (YJ_SyvelixMsg msg in YJ_SyvelixMsg.Receive(s))
             {
-                for (int i = 0; i < n; i++) buf.Add(rx[i]);
-                YJ_SyvelixMsg msg;
-                while ((msg = YJ_SyvelixMsg.Parse(buf)) != null)
-                {
-                    Received.Add(msg);
-                    if (msg.cmd >= 0x10 && msg.cmd <= 0x12 && FirmwareResult >= 0) Send(new YJ_SyvelixMsg(msg.node, 0x81, msg.cmd, (byte)FirmwareResult));
-                }
+                Received.Add(msg);
+                if (msg.cmd >= 0x10 && msg.cmd <= 0x12 && FirmwareResult >= 0) Send(new YJ_SyvelixMsg(msg.node, 0x81, msg.cmd, (byte)FirmwareResult));
             }
         }
     }

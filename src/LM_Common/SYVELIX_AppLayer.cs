@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Net.Sockets;
@@ -78,7 +77,6 @@ namespace LM_Common
 
         private void LinkThrFunc()
         {
-            byte[] rx = new byte[1024];
             while (true)
             {
                 try
@@ -86,15 +84,8 @@ namespace LM_Common
                     using (TcpClient client = new TcpClient())
                     {
                         client.Connect(host, port);
-                        List<byte> buf = new List<byte>();
                         stream = client.GetStream();
-                        int n;
-                        while ((n = stream.Read(rx, 0, rx.Length)) > 0)
-                        {
-                            for (int i = 0; i < n; i++) buf.Add(rx[i]);
-                            YJ_SyvelixMsg msg;
-                            while ((msg = YJ_SyvelixMsg.Parse(buf)) != null) OnMsg(msg);
-                        }
+                        foreach (YJ_SyvelixMsg msg in YJ_SyvelixMsg.Receive(stream)) OnMsg(msg);
                     }
                 }
                 catch (Exception)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 
 namespace LM_Common
 {
@@ -62,6 +63,21 @@ namespace LM_Common
                     return new YJ_SyvelixMsg(frame[2], frame[3], data);
                 }
                 buf.RemoveRange(0, 2);
+            }
+        }
+
+        /* 接收 */
+        /// <summary>The frames read from the stream, until it ends.</summary>
+        public static IEnumerable<YJ_SyvelixMsg> Receive(Stream stream)
+        {
+            List<byte> buf = new List<byte>();
+            byte[] rx = new byte[1024];
+            int n;
+            while ((n = stream.Read(rx, 0, rx.Length)) > 0)
+            {
+                for (int i = 0; i < n; i++) buf.Add(rx[i]);
+                YJ_SyvelixMsg msg;
+                while ((msg = Parse(buf)) != null) yield return msg;
             }
         }
 

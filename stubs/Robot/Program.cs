@@ -75,43 +75,35 @@ namespace Robot
         {
             Run(() => SendStatus(stream));
 
-            List<byte> buf = new List<byte>();
             List<byte> firmware = new List<byte>();
             uint firmwareLength = 0;
-            byte[] rx = new byte[1024];
-            int n;
-            while ((n = stream.Read(rx, 0, rx.Length)) > 0)
+            foreach (YJ_SyvelixMsg msg in YJ_SyvelixMsg.Receive(stream))
             {
-                for (int i = 0; i < n; i++) buf.Add(rx[i]);
-                YJ_SyvelixMsg msg;
-                while ((msg = YJ_SyvelixMsg.Parse(buf)) != null)
+                switch (msg.cmd)
                 {
-                    switch (msg.cmd)
-                    {
-                        case 0x01: command = msg.data; break;
-                        case 0x02: light = msg.data[0] == 1; Console.WriteLine("headlight " + (light ? "on" : "off")); break;
-                        case 0x03: Console.WriteLine("tail-fin offset " + BitConverter.ToInt16(msg.data, 0)); break;
-                        case 0x04: Console.WriteLine("tail-fin offset saved"); break;
-                        case 0x05: rebootTime = DateTime.Now; Console.WriteLine("reboot all nodes"); break;
-                        case 0x10:
-                            firmwareLength = BitConverter.ToUInt32(msg.data, 0);
-                            firmware.Clear();
-                            Send(stream, new YJ_SyvelixMsg(msg.node, 0x81, msg.cmd, 0));
-                            break;
-                        case 0x11:
-                            firmware.AddRange(msg.data);
-                            // A node takes a while to write each chunk to its flash.
-                            Thread.Sleep(10);
-                            Send(stream, new YJ_SyvelixMsg(msg.node, 0x81, msg.cmd, 0));
-                            break;
-                        case 0x12:
-                            ushort sum = 0;
-                            foreach (byte b in firmware) sum += b;
-                            bool ok = firmware.Count == firmwareLength && sum == BitConverter.ToUInt16(msg.data, 0);
-                            Console.WriteLine("firmware node " + msg.node + ", " + firmware.Count + " bytes, " + (ok ? "ok" : "refused"));
-                            Send(stream, new YJ_SyvelixMsg(msg.node, 0x81, msg.cmd, (byte)(ok ? 0 : 1)));
-                            break;
-                    }
+                    case 0x01: command = msg.data; break;
+                    case 0x02: light = msg.data[0] == 1; Console.WriteLine("headlight " + (light ? "on" : "off")); break;
+                    case 0x03: Console.WriteLine("tail-fin offset " + BitConverter.ToInt16(msg.data, 0)); break;
+                    case 0x04: Console.WriteLine("tail-fin offset saved"); break;
+                    case 0x05: rebootTime = DateTime.Now; Console.WriteLine("reboot all nodes"); break;
+                    case 0x10:
+                        firmwareLength = BitConverter.ToUInt32(msg.data, 0);
+                        firmware.Clear();
+                        Send(stream, new YJ_SyvelixMsg(msg.node, 0x81, msg.cmd, 0));
+                        break;
+                    case 0x11:
+                        firmware.AddRange(msg.data);
+                        // A node takes a while to write each chunk to its flash.
+                        Thread.Sleep(10);
+                        Send(stream, new YJ_SyvelixMsg(msg.node, 0x81, msg.cmd, 0));
+                        break;
+                    case 0x12:
+                        ushort sum = 0;
+                        foreach (byte b in firmware) sum += b;
+                        bool ok = firmware.Count == firmwareLength && sum == BitConverter.ToUInt16(msg.data, 0);
+                        Console.WriteLine("firmware node " + msg.node + ", " + firmware.Count + " bytes, " + (ok ? "ok" : "refused"));
+                        Send(stream, new YJ_SyvelixMsg(msg.node, 0x81, msg.cmd, (byte)(ok ? 0 : 1)));
+                        break;
                 }
             }
         }
