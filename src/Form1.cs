@@ -61,12 +61,27 @@ namespace DorveFen
             Timer = new YJ_Timer();
             app = new SYVELIX_AppLayer(MJPEG_Player);
 
-            // Both threads run endless loops and touch controls only through Invoke. They start
-            // after app exists, because both read it straight away.
-            Thread t = new Thread(new ThreadStart(IndicatorThrFunc));
+            // Both threads run loops that touch controls only through Invoke. They start after
+            // app exists, because both read it straight away. They are background threads, so
+            // they never keep the process alive, and each ends once the form is closed.
+            Thread t = new Thread(() => RunUntilClosed(IndicatorThrFunc));
+            t.IsBackground = true;
             t.Start();
-            Thread t1 = new Thread(new ThreadStart(StateMachineThrFunc));
+            Thread t1 = new Thread(() => RunUntilClosed(StateMachineThrFunc));
+            t1.IsBackground = true;
             t1.Start();
+        }
+
+        // A worker loop ends with the first Invoke that fails because the form is closed.
+        private void RunUntilClosed(ThreadStart loop)
+        {
+            try
+            {
+                loop();
+            }
+            catch (InvalidOperationException) when (IsDisposed || Disposing)
+            {
+            }
         }
 
         private void StateMachineThrFunc()
@@ -657,7 +672,7 @@ namespace DorveFen
                             radioButton_Deflate.Invoke(pd_ctrl, 32, 1);
 
                             app.CloseHeadLight();
-                            Timer.SetTime(delay);
+                                            Timer.SetTime(delay);
                         }
                         break;
                     }

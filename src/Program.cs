@@ -20,9 +20,6 @@ namespace DorveFen
             Control linkDot = form.Controls["panel1"];
             linkDot.Visible = true;
             form.Shown += (s, e) => linkDot.Visible = false;
-            // Form1's two worker threads are endless foreground loops that Invoke on the form, so
-            // closing the window ends the process here, before they can touch the closed form.
-            form.FormClosed += (s, e) => Environment.Exit(0);
             Application.Run(form);
         }
     }

@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using AForge.Controls;
 using LM_Common;
@@ -37,6 +40,29 @@ namespace DorveFen.Tests
             Assert.True(Station.Until(() => st.App.IsConnection, 5000));
             // The state machine thread runs: it colours the dot of a reporting node.
             Assert.True(Station.Until(() => st.Field<Label>("label_Head").ForeColor == Color.Lime, 5000));
+        }
+
+        [Fact]
+        public void Start_ClosingTheWindowEndsTheProgram()
+        {
+            List<IntPtr> open = XWindows.Titled("DorveFen_v3.0.1");
+            using (Process program = Process.Start(new ProcessStartInfo("mono", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DorveFen.exe")) { UseShellExecute = false }))
+            {
+                try
+                {
+                    IntPtr window = IntPtr.Zero;
+                    Assert.True(Station.Until(() => (window = XWindows.Titled("DorveFen_v3.0.1").Except(open).FirstOrDefault()) != IntPtr.Zero, 20000));
+                    // Both worker threads are in their loops when the window closes.
+                    Thread.Sleep(3000);
+                    XWindows.Close(window);
+                    Assert.True(program.WaitForExit(5000));
+                    Assert.Equal(0, program.ExitCode);
+                }
+                finally
+                {
+                    if (!program.HasExited) program.Kill();
+                }
+            }
         }
 
         [Fact]

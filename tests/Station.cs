@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -7,6 +8,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -113,6 +115,54 @@ namespace DorveFen.Tests
                     }
                 }
             });
+        }
+    }
+
+    /// <summary>The top-level windows of the X display that the tests run on (Xvfb).</summary>
+    public static class XWindows
+    {
+        [DllImport("libX11.so.6")] private static extern IntPtr XOpenDisplay(string name);
+        [DllImport("libX11.so.6")] private static extern int XCloseDisplay(IntPtr display);
+        [DllImport("libX11.so.6")] private static extern IntPtr XDefaultRootWindow(IntPtr display);
+        [DllImport("libX11.so.6")] private static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out uint count);
+        [DllImport("libX11.so.6")] private static extern int XFetchName(IntPtr display, IntPtr window, out IntPtr name);
+        [DllImport("libX11.so.6")] private static extern int XFree(IntPtr data);
+        [DllImport("libX11.so.6")] private static extern IntPtr XInternAtom(IntPtr display, string name, bool onlyIfExists);
+        [DllImport("libX11.so.6")] private static extern int XSendEvent(IntPtr display, IntPtr window, bool propagate, IntPtr mask, long[] xevent);
+
+        public static List<IntPtr> Titled(string title)
+        {
+            List<IntPtr> found = new List<IntPtr>();
+            IntPtr display = XOpenDisplay(null), root, parent, children, name;
+            uint count;
+            XQueryTree(display, XDefaultRootWindow(display), out root, out parent, out children, out count);
+            for (int i = 0; i < count; i++)
+            {
+                IntPtr window = Marshal.ReadIntPtr(children, i * IntPtr.Size);
+                if (XFetchName(display, window, out name) == 0) continue;
+                if (Marshal.PtrToStringAnsi(name) == title) found.Add(window);
+                XFree(name);
+            }
+            if (children != IntPtr.Zero) XFree(children);
+            XCloseDisplay(display);
+            return found;
+        }
+
+        /// <summary>Asks the window to close (WM_DELETE_WINDOW), as a window manager's close button does.</summary>
+        public static void Close(IntPtr window)
+        {
+            IntPtr display = XOpenDisplay(null);
+            // An XClientMessageEvent on x86_64: every field takes an 8-byte slot of the 24 of an XEvent.
+            long[] message = new long[24];
+            message[0] = 33;
+            message[2] = 1;
+            message[3] = (long)display;
+            message[4] = (long)window;
+            message[5] = (long)XInternAtom(display, "WM_PROTOCOLS", false);
+            message[6] = 32;
+            message[7] = (long)XInternAtom(display, "WM_DELETE_WINDOW", false);
+            XSendEvent(display, window, false, IntPtr.Zero, message);
+            XCloseDisplay(display);
         }
     }
 
