@@ -216,7 +216,7 @@ namespace DorveFen
         {
             // The index selects the widget. 1 is the link dot. 2-4, 21 and 23 are node status
             // dots. 5-20 and 22 are readings. 24-32 mirror commands into the test tab. 33
-            // refreshes label_ctrl. 34-36 drive the upload controls.
+            // refreshes label_ctrl. 34-36 drive the upload controls. 37 mirrors the headlight.
             switch (idex)
             {
                 case 1: if (v == 1) panel1.Visible = true; else if (v == 0) panel1.Visible = false; break;
@@ -274,6 +274,8 @@ namespace DorveFen
                 case 34: progressBar.Value = v; break;
                 case 35: if (v == 1) progressBar.Visible = true; else progressBar.Visible = false; break;
                 case 36: if (v == 1) button_Upload.Enabled = true; else button_Upload.Enabled = false; break;
+                // Keeps button_light's flag and text with the light that reset and AutoCtrl set.
+                case 37: IsLghtOn = v == 1; button_light.Text = IsLghtOn ? "关灯" : "开灯"; break;
                 default: break;
             }
 
@@ -367,6 +369,7 @@ namespace DorveFen
             // any thread.
             SpeedTrackBar.Invoke(pd_ctrl, 24, 0);
             app.CloseHeadLight();
+            button_light.Invoke(pd_ctrl, 37, 0);
             DirectionTrackBar.Invoke(pd_ctrl, 25, 7);
             steerTrackBar_l.Invoke(pd_ctrl, 26, 7);
             MotorTrackBar_l.Invoke(pd_ctrl, 27, 7);
@@ -410,6 +413,7 @@ namespace DorveFen
                             StartToSendMsg();
 
                             app.OpenHeadLight();
+                            button_light.Invoke(pd_ctrl, 37, 1);
 
                             Timer.SetTime(2000);
                         }
@@ -672,7 +676,8 @@ namespace DorveFen
                             radioButton_Deflate.Invoke(pd_ctrl, 32, 1);
 
                             app.CloseHeadLight();
-                                            Timer.SetTime(delay);
+                            button_light.Invoke(pd_ctrl, 37, 0);
+                            Timer.SetTime(delay);
                         }
                         break;
                     }

@@ -141,6 +141,9 @@ namespace DorveFen.Tests
         public void Headlight_Toggles()
         {
             Button light = st.Field<Button>("button_light");
+            // Reset turns the light off, whatever an earlier test left; its frame is passed over.
+            st.Raise("DeviceResetutton_Click");
+            st.Robot.Next(0x02);
             st.Raise("button_light_Click");
             YJ_SyvelixMsg on = st.Robot.Next(0x02);
             Assert.Equal(new byte[] { 1, 2, 1 }, new[] { on.node, on.cmd, on.data[0] });
