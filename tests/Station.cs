@@ -20,7 +20,7 @@ namespace DorveFen.Tests
 {
     /// <summary>
     /// Form1 on its own message loop, joined to a loopback robot and camera at the ports of the
-    /// tests' App.config. One for all tests: Form1's worker threads never end.
+    /// tests' App.config. One for all tests: the app layer's link and camera threads never end.
     /// </summary>
     public class Station
     {
